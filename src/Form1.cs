@@ -1,0 +1,176 @@
+using C1.Win.C1TrueDBGrid;
+using C1.Win.Input;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace WindowsApp1
+{
+    public partial class Form1 : System.Windows.Forms.Form
+    {
+        public System.IO.FileStream fsLinkCHPT;
+        public System.Data.DataSet dtsetLinkCHPT;
+        public System.IO.FileStream fsLinkCTRY;
+        public System.Data.DataSet dtsetLinkCTRY;
+        public System.IO.FileStream fsLinkAOP5;
+        public System.Data.DataSet dtsetLinkAOP5;
+        public int vc11;
+        public int iii;
+        public string yx;
+
+        private void Form1_Load(object sender, System.EventArgs e)
+        {
+            fsLinkCHPT = new System.IO.FileStream(System.Windows.Forms.Application.StartupPath + @"..\..\..\AOP5A.xml", System.IO.FileMode.Open);
+            dtsetLinkCHPT.Clear();
+            dtsetLinkCHPT.ReadXml(fsLinkCHPT);
+            fsLinkCHPT.Close();
+            C1TrueDBGrid1.DataSource = dtsetLinkCHPT.Tables[0];
+
+            fsLinkAOP5 = new System.IO.FileStream(System.Windows.Forms.Application.StartupPath + @"\AOP5C.xml", System.IO.FileMode.Open);
+            dtsetLinkAOP5.Clear();
+            dtsetLinkAOP5.ReadXml(fsLinkAOP5);
+            fsLinkAOP5.Close();
+
+            var NJET = dtsetLinkAOP5.Tables[0];
+            C1TrueDBGrid6.DataSource = NJET;
+            int vc = C1TrueDBGrid1.Splits[0].DisplayColumns.Count - 1;
+            for (int vc0 = 0; vc0 <= vc; vc0++)
+            {
+                int vc1 = C1TrueDBGrid6.Splits[0].DisplayColumns.Count - 1;
+                for (int vc2 = 0; vc2 <= vc1; vc2++)
+                {
+                    if (Operators.CompareString(C1TrueDBGrid1.Splits[0].DisplayColumns[vc0].Name, C1TrueDBGrid6.Splits[0].DisplayColumns[vc2].Name, false) == 0)
+                    {
+                        C1MultiSelect1.Items.Add(C1TrueDBGrid1.Splits[0].DisplayColumns[vc0].Name);
+                        break;
+                    }
+                }
+            }
+
+            var doc = XDocument.Load("Main.xml");
+            var fieldsElems = doc.Root.Element("Fields").Descendants();
+            var selectedCaptions = fieldsElems.Select(n => n.Name.LocalName).ToList();
+            var ComboBox2 = this.ComboBox2;
+
+            var allCols = C1TrueDBGrid1.Columns.Cast<object>().Select(col => (C1.Win.C1TrueDBGrid.C1DataColumn)col).ToList();
+            var matching = allCols.Where(col => selectedCaptions.Contains(col.Caption)).ToList();
+
+            var captionsSource = matching.Select(col => col.Caption).ToList();
+            ComboBox2.DataSource = captionsSource;
+            ComboBox2.Enabled = true;
+        }
+
+        private void ComboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (ComboBox2.SelectedIndex == 0)
+            {
+                iii = 0;
+            }
+            else if (ComboBox2.SelectedIndex == 1)
+            {
+                iii = 1;
+            }
+            else if (ComboBox2.SelectedIndex == 2)
+            {
+                iii = 2;
+            }
+            else if (ComboBox2.SelectedIndex == 3)
+            {
+                iii = 3;
+            }
+            else if (ComboBox2.SelectedIndex == 4)
+            {
+                iii = 4;
+            }
+            else if (ComboBox2.SelectedIndex == 5)
+            {
+                iii = 5;
+            }
+            else if (ComboBox2.SelectedIndex == 6)
+            {
+                iii = 6;
+            }
+            else if (ComboBox2.SelectedIndex == 7)
+            {
+                iii = 7;
+            }
+            else if (ComboBox2.SelectedIndex == 8)
+            {
+                iii = 8;
+            }
+            else if (ComboBox2.SelectedIndex == 9)
+            {
+                iii = 9;
+            }
+        }
+
+        private void Button1_Click(object sender, System.EventArgs e)
+        {
+            string searchstring = "";
+            if (C1TrueDBGrid1.SelectedRows.Count > 0)
+            {
+                int vc = C1MultiSelect1.SelectedItems.Count - 1;
+                for (int vc1 = 0; vc1 <= vc; vc1++)
+                {
+                    foreach (int selectedRow in C1TrueDBGrid1.SelectedRows)
+                    {
+                        System.Console.WriteLine(C1TrueDBGrid1.SelectedRows.Count);
+                        searchstring = searchstring + "[" + C1MultiSelect1.SelectedItems[vc1].Value + "] = '" + C1TrueDBGrid1.Columns[System.Convert.ToString(C1MultiSelect1.SelectedItems[vc1].Value)].CellText(selectedRow).Replace("'", "''") + "' OR ";
+
+                    }
+                }
+
+                if (searchstring.Length >= 4)
+                {
+                    searchstring = searchstring.Remove(searchstring.Length - 4, 4);
+                }
+                System.Console.WriteLine(searchstring);
+            }
+
+            var dt = (System.Data.DataTable)C1TrueDBGrid6.DataSource;
+            var myDataView = new System.Data.DataView(dt);
+            myDataView.RowFilter = searchstring;
+            C1TrueDBGrid5.DataSource = myDataView;
+
+            C1TrueDBGrid1.SelectedRows.Clear();
+        }
+
+        private void Button2_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void C1TrueDBGrid1_SelChange(object sender, C1.Win.C1TrueDBGrid.CancelEventArgs e)
+        {
+            e.Cancel = true;
+        }
+
+        private void C1TrueDBGrid1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            int rowIndex = C1TrueDBGrid1.RowContaining(e.Y);
+            if (rowIndex == -1) // user clicked blank space.
+                return;
+
+            // Look for this row index in the selection
+            int index = C1TrueDBGrid1.SelectedRows.IndexOf(rowIndex);
+            if (index == -1)
+            {
+                // Not selected - so add this index
+                C1TrueDBGrid1.SelectedRows.Add(rowIndex);
+            }
+            else
+            {
+                // Selected - so remove it
+                C1TrueDBGrid1.SelectedRows.RemoveAt(index);
+            }
+        }
+
+        private void C1TrueDBGrid1_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void C1TrueDBGrid6_Click(object sender, System.EventArgs e)
+        {
+        }
+    }
+}
