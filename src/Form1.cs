@@ -21,13 +21,13 @@ namespace WindowsApp1
 
         private void Form1_Load(object sender, System.EventArgs e)
         {
-            fsLinkCHPT = new System.IO.FileStream(System.Windows.Forms.Application.StartupPath + @"..\..\..\AOP5A.xml", System.IO.FileMode.Open);
+            fsLinkCHPT = new System.IO.FileStream(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "..", "..", "..", "AOP5A.xml"), System.IO.FileMode.Open);
             dtsetLinkCHPT.Clear();
             dtsetLinkCHPT.ReadXml(fsLinkCHPT);
             fsLinkCHPT.Close();
             C1TrueDBGrid1.DataSource = dtsetLinkCHPT.Tables[0];
 
-            fsLinkAOP5 = new System.IO.FileStream(System.Windows.Forms.Application.StartupPath + @"\AOP5C.xml", System.IO.FileMode.Open);
+            fsLinkAOP5 = new System.IO.FileStream(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "AOP5C.xml"), System.IO.FileMode.Open);
             dtsetLinkAOP5.Clear();
             dtsetLinkAOP5.ReadXml(fsLinkAOP5);
             fsLinkAOP5.Close();

@@ -1,0 +1,11 @@
+namespace WindowsApp1
+{
+    static class Program
+    {
+        [System.STAThread]
+        static void Main()
+        {
+            System.Windows.Forms.Application.Run(new Form1());
+        }
+    }
+}
