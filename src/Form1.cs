@@ -111,6 +111,23 @@ namespace WindowsApp1
             if (C1TrueDBGrid1.SelectedRows.Count > 0)
             {
                 int vc = C1MultiSelect1.SelectedItems.Count - 1;
+                if (RadioButton2.Checked)
+                {
+                    foreach (int selectedRow in C1TrueDBGrid1.SelectedRows)
+                    {
+                        string rowstring = "";
+                        for (int vc1 = 0; vc1 <= vc; vc1++)
+                        {
+                            rowstring = rowstring + "[" + C1MultiSelect1.SelectedItems[vc1].Value + "] = '" + C1TrueDBGrid1.Columns[System.Convert.ToString(C1MultiSelect1.SelectedItems[vc1].Value)].CellText(selectedRow).Replace("'", "''") + "' AND ";
+                        }
+
+                        if (rowstring.Length >= 5)
+                        {
+                            searchstring = searchstring + "(" + rowstring.Remove(rowstring.Length - 5, 5) + ") OR ";
+                        }
+                    }
+                }
+                else
                 for (int vc1 = 0; vc1 <= vc; vc1++)
                 {
                     foreach (int selectedRow in C1TrueDBGrid1.SelectedRows)

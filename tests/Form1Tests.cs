@@ -88,5 +88,25 @@ namespace WindowsApp1.Tests
                 Assert.Equal(5, Shown(form.C1TrueDBGrid5).Length);
             }
         }
+    
+        [Fact]
+        public void SearchInAllFieldsShowsOnlyRecordsMatchingAPickedRowInEveryTickedField()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                form.C1MultiSelect1.SetItemChecked(0, true);
+                form.C1MultiSelect1.SetItemChecked(1, true);
+                MouseDownOnRow(form.C1TrueDBGrid1, 0);
+                form.Button1.PerformClick();
+                Assert.Equal(new[] { "01 France", "01 Japan", "09 France" }, Shown(form.C1TrueDBGrid5));
+
+                form.RadioButton2.Checked = true;
+                MouseDownOnRow(form.C1TrueDBGrid1, 0);
+                MouseDownOnRow(form.C1TrueDBGrid1, 1);
+                form.Button1.PerformClick();
+                Assert.Equal(new[] { "01 France", "02 Cote d'Ivoire" }, Shown(form.C1TrueDBGrid5));
+            }
+        }
     }
 }
