@@ -15,7 +15,6 @@ namespace C1.Win.C1TrueDBGrid
         public C1TrueDBGrid()
         {
             AllowUserToAddRows = false;
-            ReadOnly = true;
             SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             SelectedRows.CollectionChanged += (sender, e) => ShowSelectedRows();
         }

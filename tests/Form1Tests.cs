@@ -34,7 +34,7 @@ namespace WindowsApp1.Tests
                 Assert.Equal(new object[] { "CTRY", "NOTE" }, form.ComboBox2.Items.Cast<object>());
             }
         }
-    
+
         [Fact]
         public void MouseDownTogglesTheRowUnderItAndBlankSpaceDoesNothing()
         {
@@ -88,7 +88,7 @@ namespace WindowsApp1.Tests
                 Assert.Equal(5, Shown(form.C1TrueDBGrid5).Length);
             }
         }
-    
+
         [Fact]
         public void SearchInAllFieldsShowsOnlyRecordsMatchingAPickedRowInEveryTickedField()
         {
