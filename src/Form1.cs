@@ -3,7 +3,6 @@ using C1.Win.Input;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace WindowsApp1
 {
@@ -32,15 +31,12 @@ namespace WindowsApp1
             dtsetLinkAOP5.ReadXml(fsLinkAOP5);
             fsLinkAOP5.Close();
 
-            var NJET = dtsetLinkAOP5.Tables[0];
-            C1TrueDBGrid6.DataSource = NJET;
-            int vc = C1TrueDBGrid1.Splits[0].DisplayColumns.Count - 1;
-            for (int vc0 = 0; vc0 <= vc; vc0++)
+            C1TrueDBGrid6.DataSource = dtsetLinkAOP5.Tables[0];
+            for (int vc0 = 0; vc0 < C1TrueDBGrid1.Splits[0].DisplayColumns.Count; vc0++)
             {
-                int vc1 = C1TrueDBGrid6.Splits[0].DisplayColumns.Count - 1;
-                for (int vc2 = 0; vc2 <= vc1; vc2++)
+                for (int vc2 = 0; vc2 < C1TrueDBGrid6.Splits[0].DisplayColumns.Count; vc2++)
                 {
-                    if (Operators.CompareString(C1TrueDBGrid1.Splits[0].DisplayColumns[vc0].Name, C1TrueDBGrid6.Splits[0].DisplayColumns[vc2].Name, false) == 0)
+                    if (C1TrueDBGrid1.Splits[0].DisplayColumns[vc0].Name == C1TrueDBGrid6.Splits[0].DisplayColumns[vc2].Name)
                     {
                         C1MultiSelect1.Items.Add(C1TrueDBGrid1.Splits[0].DisplayColumns[vc0].Name);
                         break;
@@ -51,10 +47,8 @@ namespace WindowsApp1
             var doc = XDocument.Load("Main.xml");
             var fieldsElems = doc.Root.Element("Fields").Descendants();
             var selectedCaptions = fieldsElems.Select(n => n.Name.LocalName).ToList();
-            var ComboBox2 = this.ComboBox2;
 
-            var allCols = C1TrueDBGrid1.Columns.Cast<object>().Select(col => (C1.Win.C1TrueDBGrid.C1DataColumn)col).ToList();
-            var matching = allCols.Where(col => selectedCaptions.Contains(col.Caption)).ToList();
+            var matching = C1TrueDBGrid1.Columns.Cast<C1.Win.C1TrueDBGrid.C1DataColumn>().Where(col => selectedCaptions.Contains(col.Caption)).ToList();
 
             var captionsSource = matching.Select(col => col.Caption).ToList();
             ComboBox2.DataSource = captionsSource;
@@ -110,13 +104,12 @@ namespace WindowsApp1
             string searchstring = "";
             if (C1TrueDBGrid1.SelectedRows.Count > 0)
             {
-                int vc = C1MultiSelect1.SelectedItems.Count - 1;
                 if (RadioButton2.Checked)
                 {
                     foreach (int selectedRow in C1TrueDBGrid1.SelectedRows)
                     {
                         string rowstring = "";
-                        for (int vc1 = 0; vc1 <= vc; vc1++)
+                        for (int vc1 = 0; vc1 < C1MultiSelect1.SelectedItems.Count; vc1++)
                         {
                             rowstring = rowstring + "[" + C1MultiSelect1.SelectedItems[vc1].Value + "] = '" + C1TrueDBGrid1.Columns[System.Convert.ToString(C1MultiSelect1.SelectedItems[vc1].Value)].CellText(selectedRow).Replace("'", "''") + "' AND ";
                         }
@@ -128,7 +121,7 @@ namespace WindowsApp1
                     }
                 }
                 else
-                for (int vc1 = 0; vc1 <= vc; vc1++)
+                for (int vc1 = 0; vc1 < C1MultiSelect1.SelectedItems.Count; vc1++)
                 {
                     foreach (int selectedRow in C1TrueDBGrid1.SelectedRows)
                     {
