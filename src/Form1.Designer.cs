@@ -302,7 +302,7 @@ namespace WindowsApp1
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var selectedIndexChangedHandler = new System.EventHandler(ComboBox1_SelectedIndexChanged);
+                var selectedIndexChangedHandler = new System.EventHandler(ComboBox2_SelectedIndexChanged);
                 if (withEventsField_ComboBox2 != null)
                 {
                     withEventsField_ComboBox2.SelectedIndexChanged -= selectedIndexChangedHandler;

@@ -15,7 +15,7 @@ namespace WindowsApp1
         public System.IO.FileStream fsLinkAOP5;
         public System.Data.DataSet dtsetLinkAOP5;
         public int vc11;
-        public int iii;
+        public int selectedFieldIndex;
         public string yx;
 
         private void Form1_Load(object sender, System.EventArgs e)
@@ -32,13 +32,13 @@ namespace WindowsApp1
             fsLinkAOP5.Close();
 
             C1TrueDBGrid6.DataSource = dtsetLinkAOP5.Tables[0];
-            for (int vc0 = 0; vc0 < C1TrueDBGrid1.Splits[0].DisplayColumns.Count; vc0++)
+            for (int mainColumn = 0; mainColumn < C1TrueDBGrid1.Splits[0].DisplayColumns.Count; mainColumn++)
             {
-                for (int vc2 = 0; vc2 < C1TrueDBGrid6.Splits[0].DisplayColumns.Count; vc2++)
+                for (int hiddenColumn = 0; hiddenColumn < C1TrueDBGrid6.Splits[0].DisplayColumns.Count; hiddenColumn++)
                 {
-                    if (C1TrueDBGrid1.Splits[0].DisplayColumns[vc0].Name == C1TrueDBGrid6.Splits[0].DisplayColumns[vc2].Name)
+                    if (C1TrueDBGrid1.Splits[0].DisplayColumns[mainColumn].Name == C1TrueDBGrid6.Splits[0].DisplayColumns[hiddenColumn].Name)
                     {
-                        C1MultiSelect1.Items.Add(C1TrueDBGrid1.Splits[0].DisplayColumns[vc0].Name);
+                        C1MultiSelect1.Items.Add(C1TrueDBGrid1.Splits[0].DisplayColumns[mainColumn].Name);
                         break;
                     }
                 }
@@ -55,47 +55,47 @@ namespace WindowsApp1
             ComboBox2.Enabled = true;
         }
 
-        private void ComboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void ComboBox2_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             if (ComboBox2.SelectedIndex == 0)
             {
-                iii = 0;
+                selectedFieldIndex = 0;
             }
             else if (ComboBox2.SelectedIndex == 1)
             {
-                iii = 1;
+                selectedFieldIndex = 1;
             }
             else if (ComboBox2.SelectedIndex == 2)
             {
-                iii = 2;
+                selectedFieldIndex = 2;
             }
             else if (ComboBox2.SelectedIndex == 3)
             {
-                iii = 3;
+                selectedFieldIndex = 3;
             }
             else if (ComboBox2.SelectedIndex == 4)
             {
-                iii = 4;
+                selectedFieldIndex = 4;
             }
             else if (ComboBox2.SelectedIndex == 5)
             {
-                iii = 5;
+                selectedFieldIndex = 5;
             }
             else if (ComboBox2.SelectedIndex == 6)
             {
-                iii = 6;
+                selectedFieldIndex = 6;
             }
             else if (ComboBox2.SelectedIndex == 7)
             {
-                iii = 7;
+                selectedFieldIndex = 7;
             }
             else if (ComboBox2.SelectedIndex == 8)
             {
-                iii = 8;
+                selectedFieldIndex = 8;
             }
             else if (ComboBox2.SelectedIndex == 9)
             {
-                iii = 9;
+                selectedFieldIndex = 9;
             }
         }
 
@@ -109,9 +109,9 @@ namespace WindowsApp1
                     foreach (int selectedRow in C1TrueDBGrid1.SelectedRows)
                     {
                         string rowstring = "";
-                        for (int vc1 = 0; vc1 < C1MultiSelect1.SelectedItems.Count; vc1++)
+                        for (int field = 0; field < C1MultiSelect1.SelectedItems.Count; field++)
                         {
-                            rowstring = rowstring + "[" + C1MultiSelect1.SelectedItems[vc1].Value + "] = '" + C1TrueDBGrid1.Columns[System.Convert.ToString(C1MultiSelect1.SelectedItems[vc1].Value)].CellText(selectedRow).Replace("'", "''") + "' AND ";
+                            rowstring = rowstring + "[" + C1MultiSelect1.SelectedItems[field].Value + "] = '" + C1TrueDBGrid1.Columns[System.Convert.ToString(C1MultiSelect1.SelectedItems[field].Value)].CellText(selectedRow).Replace("'", "''") + "' AND ";
                         }
 
                         if (rowstring.Length >= 5)
@@ -121,12 +121,12 @@ namespace WindowsApp1
                     }
                 }
                 else
-                for (int vc1 = 0; vc1 < C1MultiSelect1.SelectedItems.Count; vc1++)
+                for (int field = 0; field < C1MultiSelect1.SelectedItems.Count; field++)
                 {
                     foreach (int selectedRow in C1TrueDBGrid1.SelectedRows)
                     {
                         System.Console.WriteLine(C1TrueDBGrid1.SelectedRows.Count);
-                        searchstring = searchstring + "[" + C1MultiSelect1.SelectedItems[vc1].Value + "] = '" + C1TrueDBGrid1.Columns[System.Convert.ToString(C1MultiSelect1.SelectedItems[vc1].Value)].CellText(selectedRow).Replace("'", "''") + "' OR ";
+                        searchstring = searchstring + "[" + C1MultiSelect1.SelectedItems[field].Value + "] = '" + C1TrueDBGrid1.Columns[System.Convert.ToString(C1MultiSelect1.SelectedItems[field].Value)].CellText(selectedRow).Replace("'", "''") + "' OR ";
 
                     }
                 }
